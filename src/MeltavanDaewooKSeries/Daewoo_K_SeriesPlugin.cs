@@ -1,0 +1,25 @@
+using BepInEx;
+using HarmonyLib;
+using System.IO;
+using System.Reflection;
+using OtherLoader;
+
+namespace Meltavan.Daewoo_K_Series
+{
+    [BepInPlugin("MELTAVAN_DAEWOO_K_SERIES", "Daewoo K Series", PluginInfo.PLUGIN_VERSION)]
+    public partial class Daewoo_K_SeriesPlugin : BaseUnityPlugin
+    {
+        public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        void Awake()
+        {
+            Logger = base.Logger;
+            LoadAssets();
+        }
+        
+        void LoadAssets()
+        {
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Meltavan.Daewoo_K_Series");
+            OtherLoader.OtherLoader.RegisterDirectLoad(Daewoo_K_SeriesPlugin.BasePath, "Meltavan.Daewoo_K_Series", "", "", "daewoo", "");
+        }
+    }
+}
