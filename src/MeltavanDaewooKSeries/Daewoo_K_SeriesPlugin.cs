@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using System.IO;
 using System.Reflection;
@@ -6,9 +7,12 @@ using OtherLoader;
 
 namespace Meltavan.Daewoo_K_Series
 {
+    public static class PluginInfo { public const string PLUGIN_VERSION = "1.0.0"; }
+
     [BepInPlugin("MELTAVAN_DAEWOO_K_SERIES", "Daewoo K Series", PluginInfo.PLUGIN_VERSION)]
     public partial class Daewoo_K_SeriesPlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
         public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         void Awake()
         {
