@@ -23,7 +23,7 @@ namespace Meltavan.Daewoo_K_Series
         void LoadAssets()
         {
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Meltavan.Daewoo_K_Series");
-            OtherLoader.OtherLoader.RegisterDirectLoad(Daewoo_K_SeriesPlugin.BasePath, "Meltavan.Daewoo_K_Series", "", "", "daewoo", "");
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Meltavan.Daewoo_K_Series", "", "", "daewoo", "");
         }
     }
 }
